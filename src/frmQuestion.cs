@@ -256,14 +256,14 @@ namespace HamTest {
                 }
                 lblQuestion.Text = @global.exam[s, g, x].text;
                 // Drops the first three characters of each choice, so "A. xyz" shows as "xyz".
-                lblAnswerA.Text = @global.exam[s, g, x].a.Substring(3);
-                lblAnswerB.Text = @global.exam[s, g, x].b.Substring(3);
-                lblAnswerC.Text = @global.exam[s, g, x].c.Substring(3);
-                lblAnswerD.Text = @global.exam[s, g, x].d.Substring(3);
+                lblAnswerA.Text = @global.exam[s, g, x].ChoiceA.Substring(3);
+                lblAnswerB.Text = @global.exam[s, g, x].ChoiceB.Substring(3);
+                lblAnswerC.Text = @global.exam[s, g, x].ChoiceC.Substring(3);
+                lblAnswerD.Text = @global.exam[s, g, x].ChoiceD.Substring(3);
                 currentAnswer = @global.exam[s, g, x].answer;
 
                 if (@global.exam[s, g, x].figure != "") {
-                    @global.currentFigureFile = @global.hamPath + "\\" + @global.exam[s, g, x].figure + ".jpg";
+                    @global.currentFigureFile = System.IO.Path.Combine(@global.hamPath, @global.exam[s, g, x].figure + ".jpg");
 
                     pbxFigure.Image = System.Drawing.Image.FromFile(@global.currentFigureFile);
                     // The figure takes the score list's place. zModeSet hides the list while a

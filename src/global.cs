@@ -97,7 +97,7 @@ namespace HamTest
             int[] aStrGreater = new int[4];
             
 
-            StreamReader rf = new StreamReader(hamPath + "\\ExtraClassPool.txt");
+            StreamReader rf = new StreamReader(Path.Combine(hamPath, "ExtraClassPool.txt"));
 
             while (!rf.EndOfStream){
                 element = zReadLine(rf);

@@ -105,17 +105,24 @@ namespace HamTest
             zSection("E0");
         }
 
+        private void regularToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            zSection("");
+        }
+
         /// <summary>
         /// Builds a drill list for one sub-element from the counts file, then opens a question
-        /// window in testing mode.
+        /// window in testing mode. An empty section builds a regular test: one question drawn
+        /// at random from each group.
         /// </summary>
         private void zSection(string section)
         {
             string element;
             int i = 0;
-            int j, k, iSubString, iGroup, iQuestion;
+            int j, k, iSubString, iGroup, iQuestion, first;
+            Random rnd = new Random();
 
-            StreamReader rf = new StreamReader(global.hamPath + "\\ExtraClassCounts.txt");
+            StreamReader rf = new StreamReader(Path.Combine(global.hamPath, "ExtraClassCounts.txt"));
             while (!rf.EndOfStream )
             {
                 element = rf.ReadLine();
@@ -123,10 +130,16 @@ namespace HamTest
                 {
                     // Count lines start with the three-character group id; the count is the two
                     // digits at positions 5-6.
-                    if (element.Substring(0, 2) == section)
+                    if (section == "" || element.Substring(0, 2) == section)
                     {
                         k = Convert.ToInt32(element.Substring(5, 2));
-                        for (j = 1; j <= k; j++)
+                        first = 1;
+                        if (section == "")
+                        {
+                            do first = rnd.Next(1, k + 1); while (element.Substring(0, 3) == "E9H" && first == 3);
+                            k = first;
+                        }
+                        for (j = first; j <= k; j++)
                         {
                             // Question E9H03 is never added to the list.
                             if (element.Substring(0, 3) != "E9H" || j != 3)  // One of these lost from the pool...
