@@ -146,9 +146,9 @@ namespace HamTest {
                 // show next random test question
                 if (global.testQuestion < global.testCount - 1) {
                     global.testQuestion += 1;
-                    // A question that fails to load is stepped over once. The second attempt's
-                    // result is not checked.
-                    if (!zInterpret(global.test[global.testQuestion])) {
+                    // A question that fails to load is stepped over once, but never past the last.
+                    // The second attempt's result is not checked.
+                    if (!zInterpret(global.test[global.testQuestion]) && global.testQuestion < global.testCount - 1) {
                         global.testQuestion += 1;
                         zInterpret(global.test[global.testQuestion]);
                     }
@@ -240,7 +240,8 @@ namespace HamTest {
         }
         /// <summary>
         /// Any failure returns false, including a missing figure file or a choice shorter than
-        /// three characters. Fields set before the failure keep their new values.
+        /// three characters. Fields set before the failure keep their new values; the figure is
+        /// hidden and the status line tells of the failure.
         /// </summary>
         private bool zSetup(int s, int g, int x) {
             // set test number first, then the question designation
@@ -265,7 +266,9 @@ namespace HamTest {
                 if (@global.exam[s, g, x].figure != "") {
                     @global.currentFigureFile = System.IO.Path.Combine(@global.hamPath, @global.exam[s, g, x].figure + ".jpg");
 
+                    var oldFigure = pbxFigure.Image;
                     pbxFigure.Image = System.Drawing.Image.FromFile(@global.currentFigureFile);
+                    oldFigure?.Dispose();
                     // The figure takes the score list's place. zModeSet hides the list while a
                     // figure is shown.
                     pbxFigure.Left = lstvScore.Left;
@@ -276,6 +279,8 @@ namespace HamTest {
                 }
                 return true;
             } catch {
+                toolStripStatus.Text = "Question failed to load";
+                zModeSet(false);
                 return false;
             };
         }
@@ -296,8 +301,9 @@ namespace HamTest {
             // stay identical.
             if (butStopTest.Text == "Show Score") {
                 butStopTest.Text = "Continue";
-                // 832 is wide enough to reveal the score list, which starts at x = 632 and is 178
-                // wide.
+                // A figure hides the score list, so it gives way here. 832 is wide enough to reveal
+                // the score list, which starts at x = 632 and is 178 wide.
+                zModeSet(false);
                 Width = 832;
                 lstvScore.Items.Clear();
                 var okay = 0;
@@ -336,6 +342,8 @@ namespace HamTest {
             } else {
                 butStopTest.Text = "Show Score";
                 Width = 644;
+                // Shows the question's figure again.
+                zInterpret(global.test[global.testQuestion]);
             }
         }
         private void cboQuestion_SelectedIndexChanged(object sender, System.EventArgs e) {

@@ -99,96 +99,102 @@ namespace HamTest
 
             StreamReader rf = new StreamReader(Path.Combine(hamPath, "ExtraClassPool.txt"));
 
-            while (!rf.EndOfStream){
-                element = zReadLine(rf);
-                // A header line must start with "E" and have its first space at index 5, as in
-                // "E3B07 (C) [ref]"; other lines are skipped.
-                if (element.Length > 5)
-                {
-                    if(element.Substring(0, 1) == "E")
+            try
+            {
+                while (!rf.EndOfStream){
+                    element = zReadLine(rf);
+                    // A header line must start with "E" and have its first space at index 5, as in
+                    // "E3B07 (C) [ref]"; other lines are skipped.
+                    if (element.Length > 5)
                     {
-                        if (element.IndexOf(' ') == 5)
+                        if(element.Substring(0, 1) == "E")
                         {
-                            iSubString= xSubString(element);
-                            iGroup = xGroup(element);
-                            iQuestion = xQuestion(element);
-                            exam[iSubString, iGroup, iQuestion].designation = element.Substring(0,5);
-                            // The answer letter is the character right after the first '('; if no
-                            // '(' exists this reads index 0, the "E".
-                            i = element.IndexOf('(') + 1;
-                            exam[iSubString, iGroup, iQuestion].answer = element.Substring(i, 1);
-                            
-
-                            i = element.IndexOf('[');
-                            // A '[' at index 9 or earlier is not taken as a reference, so it must
-                            // follow the "(X)" answer tag.
-                            if (i > 9) exam[iSubString, iGroup, iQuestion].reference = element.Substring(i);
-                            else exam[iSubString, iGroup, iQuestion].reference = "";
-                            
-
-                            // The line after the header is the question text; a figure id is the
-                            // four characters after "Figure ".
-                            element = zReadLine(rf);
-                            i = element.IndexOf("Figure ");
-                            if (i >= 0) exam[iSubString, iGroup, iQuestion].figure = element.Substring(i + 7, 4);
-                            else exam[iSubString, iGroup, iQuestion].figure = "";
-
-                            exam[iSubString, iGroup, iQuestion].text = element;
-                            exam[iSubString, iGroup, iQuestion].ChoiceA = "";
-                            exam[iSubString, iGroup, iQuestion].ChoiceB = "";
-                            exam[iSubString, iGroup, iQuestion].ChoiceC = "";
-                            exam[iSubString, iGroup, iQuestion].ChoiceD = "";
-
-                            // Choice lines accumulate until the next letter prefix; the block must
-                            // end with a line starting "~~", and a line shorter than two
-                            // characters throws.
-                            element = zReadLine(rf);
-                            while (element.Substring(0, 2) != "B.") { exam[iSubString, iGroup, iQuestion].ChoiceA += element; element = zReadLine(rf); }
-                            while (element.Substring(0, 2) != "C.") { exam[iSubString, iGroup, iQuestion].ChoiceB += element; element = zReadLine(rf);  }
-                            while (element.Substring(0, 2) != "D.") { exam[iSubString, iGroup, iQuestion].ChoiceC += element; element = zReadLine(rf); }
-                            while (element.Substring(0, 2) != "~~") { exam[iSubString, iGroup, iQuestion].ChoiceD += element; element = zReadLine(rf); }
-
-                            aStrGreater[0] = exam[iSubString, iGroup, iQuestion].ChoiceA.Length;
-                            aStrGreater[1] = exam[iSubString, iGroup, iQuestion].ChoiceB.Length;
-                            aStrGreater[2] = exam[iSubString, iGroup, iQuestion].ChoiceC.Length;
-                            aStrGreater[3] = exam[iSubString, iGroup, iQuestion].ChoiceD.Length;
-                            // Strict '>' keeps the first of equally long choices as the longest; k
-                            // stays 0 when all are empty.
-                            j = 0;
-                            int k = 0;
-                            for (int n = 0; n < 4; n++)
+                            if (element.IndexOf(' ') == 5)
                             {
-                                if (aStrGreater[n] > j)
+                                iSubString= xSubString(element);
+                                iGroup = xGroup(element);
+                                iQuestion = xQuestion(element);
+                                exam[iSubString, iGroup, iQuestion].designation = element.Substring(0,5);
+                                // The answer letter is the character right after the first '('; if no
+                                // '(' exists this reads index 0, the "E".
+                                i = element.IndexOf('(') + 1;
+                                exam[iSubString, iGroup, iQuestion].answer = element.Substring(i, 1);
+                            
+
+                                i = element.IndexOf('[');
+                                // A '[' at index 9 or earlier is not taken as a reference, so it must
+                                // follow the "(X)" answer tag.
+                                if (i > 9) exam[iSubString, iGroup, iQuestion].reference = element.Substring(i);
+                                else exam[iSubString, iGroup, iQuestion].reference = "";
+                            
+
+                                // The line after the header is the question text; a figure id is the
+                                // four characters after "Figure ".
+                                element = zReadLine(rf);
+                                i = element.IndexOf("Figure ");
+                                if (i >= 0) exam[iSubString, iGroup, iQuestion].figure = element.Substring(i + 7, 4);
+                                else exam[iSubString, iGroup, iQuestion].figure = "";
+
+                                exam[iSubString, iGroup, iQuestion].text = element;
+                                exam[iSubString, iGroup, iQuestion].ChoiceA = "";
+                                exam[iSubString, iGroup, iQuestion].ChoiceB = "";
+                                exam[iSubString, iGroup, iQuestion].ChoiceC = "";
+                                exam[iSubString, iGroup, iQuestion].ChoiceD = "";
+
+                                // Choice lines accumulate until the next letter prefix; the block must
+                                // end with a line starting "~~", and a line shorter than two
+                                // characters throws.
+                                element = zReadLine(rf);
+                                while (element.Substring(0, 2) != "B.") { exam[iSubString, iGroup, iQuestion].ChoiceA += element; element = zReadLine(rf); }
+                                while (element.Substring(0, 2) != "C.") { exam[iSubString, iGroup, iQuestion].ChoiceB += element; element = zReadLine(rf);  }
+                                while (element.Substring(0, 2) != "D.") { exam[iSubString, iGroup, iQuestion].ChoiceC += element; element = zReadLine(rf); }
+                                while (element.Substring(0, 2) != "~~") { exam[iSubString, iGroup, iQuestion].ChoiceD += element; element = zReadLine(rf); }
+
+                                aStrGreater[0] = exam[iSubString, iGroup, iQuestion].ChoiceA.Length;
+                                aStrGreater[1] = exam[iSubString, iGroup, iQuestion].ChoiceB.Length;
+                                aStrGreater[2] = exam[iSubString, iGroup, iQuestion].ChoiceC.Length;
+                                aStrGreater[3] = exam[iSubString, iGroup, iQuestion].ChoiceD.Length;
+                                // Strict '>' keeps the first of equally long choices as the longest; k
+                                // stays 0 when all are empty.
+                                j = 0;
+                                int k = 0;
+                                for (int n = 0; n < 4; n++)
                                 {
-                                    j = aStrGreater[n];
-                                    k = n;
+                                    if (aStrGreater[n] > j)
+                                    {
+                                        j = aStrGreater[n];
+                                        k = n;
+                                    }
                                 }
+
+                                // Any answer other than B, C or D counts as A.
+                                int nAnswer = 0;
+                                switch (exam[iSubString, iGroup, iQuestion].answer)
+                                {
+                                    case "B": nAnswer = 1; break;
+                                    case "C": nAnswer = 2; break;
+                                    case "D": nAnswer = 3; break;
+                                }
+
+                                // Questions whose correct choice is empty are left out of the tally.
+                                if (aStrGreater[nAnswer] > 0)
+                                {
+                                    if (nAnswer == k) longestCount++;
+                                    totalCount++;
+                                }
+
+
+
                             }
-
-                            // Any answer other than B, C or D counts as A.
-                            int nAnswer = 0;
-                            switch (exam[iSubString, iGroup, iQuestion].answer)
-                            {
-                                case "B": nAnswer = 1; break;
-                                case "C": nAnswer = 2; break;
-                                case "D": nAnswer = 3; break;
-                            }
-
-                            // Questions whose correct choice is empty are left out of the tally.
-                            if (aStrGreater[nAnswer] > 0)
-                            {
-                                if (nAnswer == k) longestCount++;
-                                totalCount++;
-                            }
-
-
-
                         }
                     }
                 }
             }
-            rf.Close();
-            rf.Dispose();
+            finally
+            {
+                rf.Close();
+                rf.Dispose();
+            }
 
            
 

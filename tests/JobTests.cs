@@ -135,6 +135,14 @@ namespace HamTest.Tests
             Assert.Equal("Pass", Field<Label>(q, "lblPassFail").Text);
             row = Field<ListView>(q, "lstvScore").Items[4];
             Assert.Equal(new[] { "E1B02", "C", "B" }, row.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text));
+
+            // On a figure question the figure gives way to the score, and comes back on Continue.
+            q = Open("e5ElectricalPrinciplesToolStripMenuItem");
+            Assert.True(Field<PictureBox>(q, "pbxFigure").Visible);
+            Press(q, "butStopTest");
+            Assert.True(Field<ListView>(q, "lstvScore").Visible && Field<Label>(q, "lblScore").Visible);
+            Press(q, "butStopTest");
+            Assert.True(Field<PictureBox>(q, "pbxFigure").Visible);
         }
 
         [Fact]
