@@ -46,9 +46,9 @@ namespace HamTest {
             var j = 0;
             cboGroup.Items.Clear();
             for (j = 1; j <= 9; ++j) {
-                if (@global.exam[i, j, 1].designation != null) {
+                if (global.exam[i, j, 1].designation != null) {
                     // Group numbers map to letters: 1 becomes 'A' and 9 becomes 'I'.
-                    var kar = Convert.ToChar(Convert.ToByte((j + 64)));
+                    var kar = Convert.ToChar(Convert.ToByte(j + 64));
                     cboGroup.Items.Add(Convert.ToString(kar));
                 } else {
                     break;
@@ -94,7 +94,7 @@ namespace HamTest {
             var k = 0;
             cboQuestion.Items.Clear();
             for (k = 1; k <= 18; ++k) {
-                if (@global.exam[i, j, k].designation != null) {
+                if (global.exam[i, j, k].designation != null) {
                     // Numbers are zero-padded to two digits, so 5 shows as "05". zGo parses the
                     // text back to 5.
                     var strQuest = k.ToString();
@@ -222,7 +222,7 @@ namespace HamTest {
             zSetup(s, g, x);
             // In a test the box is hidden, so the answer is never revealed there.
             if (chkShow.Checked & chkShow.Visible) {
-                chkShow.Text = @global.exam[s, g, x].answer;
+                chkShow.Text = global.exam[s, g, x].answer;
             } else {
                 chkShow.Text = "Show Answer";
             }
@@ -233,9 +233,9 @@ namespace HamTest {
                 figchild.Close();
             } catch {
             }
-            var s = @global.xSubString(element);
-            var g = @global.xGroup(element);
-            var x = @global.xQuestion(element);
+            var s = global.xSubString(element);
+            var g = global.xGroup(element);
+            var x = global.xQuestion(element);
             return zSetup(s, g, x);
         }
         /// <summary>
@@ -251,23 +251,23 @@ namespace HamTest {
                 } else {
                     Text = "";
                 }
-                Text += @global.exam[s, g, x].designation;
+                Text += global.exam[s, g, x].designation;
                 if (!global.testing) {
-                    Text = Text + "   " + @global.exam[s, g, x].reference;
+                    Text = Text + "   " + global.exam[s, g, x].reference;
                 }
-                lblQuestion.Text = @global.exam[s, g, x].text;
+                lblQuestion.Text = global.exam[s, g, x].text;
                 // Drops the first three characters of each choice, so "A. xyz" shows as "xyz".
-                lblAnswerA.Text = @global.exam[s, g, x].ChoiceA.Substring(3);
-                lblAnswerB.Text = @global.exam[s, g, x].ChoiceB.Substring(3);
-                lblAnswerC.Text = @global.exam[s, g, x].ChoiceC.Substring(3);
-                lblAnswerD.Text = @global.exam[s, g, x].ChoiceD.Substring(3);
-                currentAnswer = @global.exam[s, g, x].answer;
+                lblAnswerA.Text = global.exam[s, g, x].ChoiceA.Substring(3);
+                lblAnswerB.Text = global.exam[s, g, x].ChoiceB.Substring(3);
+                lblAnswerC.Text = global.exam[s, g, x].ChoiceC.Substring(3);
+                lblAnswerD.Text = global.exam[s, g, x].ChoiceD.Substring(3);
+                currentAnswer = global.exam[s, g, x].answer;
 
-                if (@global.exam[s, g, x].figure != "") {
-                    @global.currentFigureFile = System.IO.Path.Combine(@global.hamPath, @global.exam[s, g, x].figure + ".jpg");
+                if (global.exam[s, g, x].figure != "") {
+                    global.currentFigureFile = System.IO.Path.Combine(global.hamPath, global.exam[s, g, x].figure + ".jpg");
 
                     var oldFigure = pbxFigure.Image;
-                    pbxFigure.Image = System.Drawing.Image.FromFile(@global.currentFigureFile);
+                    pbxFigure.Image = System.Drawing.Image.FromFile(global.currentFigureFile);
                     oldFigure?.Dispose();
                     // The figure takes the score list's place. zModeSet hides the list while a
                     // figure is shown.
@@ -282,7 +282,7 @@ namespace HamTest {
                 toolStripStatus.Text = "Question failed to load";
                 zModeSet(false);
                 return false;
-            };
+            }
         }
         private void zModeSet(bool fig) {
             pbxFigure.Visible = fig;
