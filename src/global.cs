@@ -33,9 +33,9 @@ namespace HamTest
         /// test, choice and actual are parallel arrays filled by zSection; testCount marks how many
         /// entries are valid.
         /// </summary>
-        public static string[] test = new string[716];
-        public static string[] choice = new string[716];
-        public static string[] actual = new string[716];
+        public static string[] test = new string[MAX_QUESTIONS];
+        public static string[] choice = new string[MAX_QUESTIONS];
+        public static string[] actual = new string[MAX_QUESTIONS];
         public static int testCount = 0;
         public static bool testing = false;
         public static int testQuestion = 0;
