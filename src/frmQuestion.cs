@@ -233,7 +233,7 @@ namespace HamTest {
                 figchild.Close();
             } catch {
             }
-            var s = global.xSubString(element);
+            var s = global.xSubElement(element);
             var g = global.xGroup(element);
             var x = global.xQuestion(element);
             return zSetup(s, g, x);

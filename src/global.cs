@@ -45,7 +45,7 @@ namespace HamTest
         /// Reads the digit after the leading letter; "E0" becomes 10 so it sorts after E9. Example:
         /// "E3B07" gives 3, "E0A01" gives 10.
         /// </summary>
-        public static int xSubString(string element)
+        public static int xSubElement(string element)
         {
             int i = Convert.ToInt32(element.Substring(1, 1));
             if (i == 0) i = 10;
@@ -89,7 +89,7 @@ namespace HamTest
         public static void zStuffQuestions()
         {
             int i;
-            int iSubString;
+            int iSubElement;
             int iGroup;
             int iQuestion;
             string element;
@@ -111,49 +111,49 @@ namespace HamTest
                         {
                             if (element.IndexOf(' ') == 5)
                             {
-                                iSubString= xSubString(element);
+                                iSubElement= xSubElement(element);
                                 iGroup = xGroup(element);
                                 iQuestion = xQuestion(element);
-                                exam[iSubString, iGroup, iQuestion].designation = element.Substring(0,5);
+                                exam[iSubElement, iGroup, iQuestion].designation = element.Substring(0,5);
                                 // The answer letter is the character right after the first '('; if no
                                 // '(' exists this reads index 0, the "E".
                                 i = element.IndexOf('(') + 1;
-                                exam[iSubString, iGroup, iQuestion].answer = element.Substring(i, 1);
+                                exam[iSubElement, iGroup, iQuestion].answer = element.Substring(i, 1);
                             
 
                                 i = element.IndexOf('[');
                                 // A '[' at index 9 or earlier is not taken as a reference, so it must
                                 // follow the "(X)" answer tag.
-                                if (i > 9) exam[iSubString, iGroup, iQuestion].reference = element.Substring(i);
-                                else exam[iSubString, iGroup, iQuestion].reference = "";
+                                if (i > 9) exam[iSubElement, iGroup, iQuestion].reference = element.Substring(i);
+                                else exam[iSubElement, iGroup, iQuestion].reference = "";
                             
 
                                 // The line after the header is the question text; a figure id is the
                                 // four characters after "Figure ".
                                 element = zReadLine(rf);
                                 i = element.IndexOf("Figure ");
-                                if (i >= 0) exam[iSubString, iGroup, iQuestion].figure = element.Substring(i + 7, 4);
-                                else exam[iSubString, iGroup, iQuestion].figure = "";
+                                if (i >= 0) exam[iSubElement, iGroup, iQuestion].figure = element.Substring(i + 7, 4);
+                                else exam[iSubElement, iGroup, iQuestion].figure = "";
 
-                                exam[iSubString, iGroup, iQuestion].text = element;
-                                exam[iSubString, iGroup, iQuestion].ChoiceA = "";
-                                exam[iSubString, iGroup, iQuestion].ChoiceB = "";
-                                exam[iSubString, iGroup, iQuestion].ChoiceC = "";
-                                exam[iSubString, iGroup, iQuestion].ChoiceD = "";
+                                exam[iSubElement, iGroup, iQuestion].text = element;
+                                exam[iSubElement, iGroup, iQuestion].ChoiceA = "";
+                                exam[iSubElement, iGroup, iQuestion].ChoiceB = "";
+                                exam[iSubElement, iGroup, iQuestion].ChoiceC = "";
+                                exam[iSubElement, iGroup, iQuestion].ChoiceD = "";
 
                                 // Choice lines accumulate until the next letter prefix; the block must
                                 // end with a line starting "~~", and a line shorter than two
                                 // characters throws.
                                 element = zReadLine(rf);
-                                while (element.Substring(0, 2) != "B.") { exam[iSubString, iGroup, iQuestion].ChoiceA += element; element = zReadLine(rf); }
-                                while (element.Substring(0, 2) != "C.") { exam[iSubString, iGroup, iQuestion].ChoiceB += element; element = zReadLine(rf);  }
-                                while (element.Substring(0, 2) != "D.") { exam[iSubString, iGroup, iQuestion].ChoiceC += element; element = zReadLine(rf); }
-                                while (element.Substring(0, 2) != "~~") { exam[iSubString, iGroup, iQuestion].ChoiceD += element; element = zReadLine(rf); }
+                                while (element.Substring(0, 2) != "B.") { exam[iSubElement, iGroup, iQuestion].ChoiceA += element; element = zReadLine(rf); }
+                                while (element.Substring(0, 2) != "C.") { exam[iSubElement, iGroup, iQuestion].ChoiceB += element; element = zReadLine(rf);  }
+                                while (element.Substring(0, 2) != "D.") { exam[iSubElement, iGroup, iQuestion].ChoiceC += element; element = zReadLine(rf); }
+                                while (element.Substring(0, 2) != "~~") { exam[iSubElement, iGroup, iQuestion].ChoiceD += element; element = zReadLine(rf); }
 
-                                aStrGreater[0] = exam[iSubString, iGroup, iQuestion].ChoiceA.Length;
-                                aStrGreater[1] = exam[iSubString, iGroup, iQuestion].ChoiceB.Length;
-                                aStrGreater[2] = exam[iSubString, iGroup, iQuestion].ChoiceC.Length;
-                                aStrGreater[3] = exam[iSubString, iGroup, iQuestion].ChoiceD.Length;
+                                aStrGreater[0] = exam[iSubElement, iGroup, iQuestion].ChoiceA.Length;
+                                aStrGreater[1] = exam[iSubElement, iGroup, iQuestion].ChoiceB.Length;
+                                aStrGreater[2] = exam[iSubElement, iGroup, iQuestion].ChoiceC.Length;
+                                aStrGreater[3] = exam[iSubElement, iGroup, iQuestion].ChoiceD.Length;
                                 // Strict '>' keeps the first of equally long choices as the longest; k
                                 // stays 0 when all are empty.
                                 j = 0;
@@ -169,7 +169,7 @@ namespace HamTest
 
                                 // Any answer other than B, C or D counts as A.
                                 int nAnswer = 0;
-                                switch (exam[iSubString, iGroup, iQuestion].answer)
+                                switch (exam[iSubElement, iGroup, iQuestion].answer)
                                 {
                                     case "B": nAnswer = 1; break;
                                     case "C": nAnswer = 2; break;

@@ -119,7 +119,7 @@ namespace HamTest
         {
             string element;
             int i = 0;
-            int j, k, iSubString, iGroup, iQuestion, first;
+            int j, k, iSubElement, iGroup, iQuestion, first;
             Random rnd = new Random();
 
             StreamReader rf = new StreamReader(Path.Combine(global.hamPath, "ExtraClassCounts.txt"));
@@ -148,10 +148,10 @@ namespace HamTest
                                 // zero-padded number, and records the expected answer from the
                                 // loaded pool.
                                 global.test[i] = element.Substring(0, 3) + j.ToString().PadLeft(2, '0');
-                                iSubString = global.xSubString(global.test[i]);
+                                iSubElement = global.xSubElement(global.test[i]);
                                 iGroup = global.xGroup(global.test[i]);
                                 iQuestion = global.xQuestion(global.test[i]);
-                                global.actual[i] = global.exam[iSubString, iGroup, iQuestion].answer;
+                                global.actual[i] = global.exam[iSubElement, iGroup, iQuestion].answer;
                                 i++;
                             }
                             

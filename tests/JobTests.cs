@@ -156,7 +156,7 @@ namespace HamTest.Tests
                 var t = global.test[i];
                 Assert.Equal(counts[i].Substring(0, 3), t.Substring(0, 3));
                 Assert.InRange(global.xQuestion(t), 1, Convert.ToInt32(counts[i].Substring(5, 2)));
-                Assert.Equal(global.exam[global.xSubString(t), global.xGroup(t), global.xQuestion(t)].answer, global.actual[i]);
+                Assert.Equal(global.exam[global.xSubElement(t), global.xGroup(t), global.xQuestion(t)].answer, global.actual[i]);
             }
             Assert.Equal("1. " + global.test[0], q.Text);
             for (var i = 0; i < 12; i++) Press(q, "butNext");
